@@ -31,7 +31,7 @@ namespace WowPacketParser.Proto {
     public static pbr::MessageDescriptor Descriptor {
       // The index is the position of this message among the top-level messages in the descriptor.
       // Declaring messages in a different order would make this return the wrong descriptor.
-      get { return global::WowPacketParser.Proto.StructuresReflection.Descriptor.MessageTypes[64]; }
+      get { return global::WowPacketParser.Proto.StructuresReflection.Descriptor.MessageTypes[2]; }
     }
 
     [global::System.Diagnostics.DebuggerNonUserCode]

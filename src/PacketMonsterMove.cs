@@ -29,7 +29,7 @@ public sealed class PacketMonsterMove : pb::IMessage<PacketMonsterMove>
     public static pbr::MessageDescriptor Descriptor {
       // The index is this message's position in the generated file descriptor. Reordering messages
       // in the schema changes it.
-      get { return global::WowPacketParser.Proto.StructuresReflection.Descriptor.MessageTypes[28]; }
+      get { return global::WowPacketParser.Proto.StructuresReflection.Descriptor.MessageTypes[5]; }
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]

@@ -27,7 +27,7 @@ namespace WowPacketParser.Proto {
     public static pbr::MessageDescriptor Descriptor {
       // The index is this message's position among the top-level message types in the generated
       // file descriptor. Adding, removing or reordering messages in the schema moves it.
-      get { return global::WowPacketParser.Proto.StructuresReflection.Descriptor.MessageTypes[54]; }
+      get { return global::WowPacketParser.Proto.StructuresReflection.Descriptor.MessageTypes[1]; }
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
