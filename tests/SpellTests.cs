@@ -9,15 +9,17 @@ public class SpellTests
     [Fact]
     public void ANullAndAZeroCastIdDiffer()
     {
-        var castFailed = (new PacketSpellCastFailed { Spell = 1 }, new PacketSpellCastFailed { Spell = 1, CastId = 0 });
-        Assert.NotEqual(castFailed.Item1.ToByteArray(), castFailed.Item2.ToByteArray());
-        Assert.NotEqual(castFailed.Item1, castFailed.Item2);
-        Assert.Equal(0u, PacketSpellCastFailed.Parser.ParseFrom(castFailed.Item2.ToByteArray()).CastId);
+        var unsetCast = new PacketSpellCastFailed { Spell = 1 };
+        var zeroCast = new PacketSpellCastFailed { Spell = 1, CastId = 0 };
+        Assert.NotEqual(unsetCast.ToByteArray(), zeroCast.ToByteArray());
+        Assert.NotEqual(unsetCast, zeroCast);
+        Assert.Equal(0u, PacketSpellCastFailed.Parser.ParseFrom(zeroCast.ToByteArray()).CastId);
 
-        var failure = (new PacketSpellFailure { Spell = 1 }, new PacketSpellFailure { Spell = 1, CastId = 0 });
-        Assert.NotEqual(failure.Item1.ToByteArray(), failure.Item2.ToByteArray());
-        Assert.NotEqual(failure.Item1, failure.Item2);
-        Assert.Equal(0u, PacketSpellFailure.Parser.ParseFrom(failure.Item2.ToByteArray()).CastId);
+        var unsetFailure = new PacketSpellFailure { Spell = 1 };
+        var zeroFailure = new PacketSpellFailure { Spell = 1, CastId = 0 };
+        Assert.NotEqual(unsetFailure.ToByteArray(), zeroFailure.ToByteArray());
+        Assert.NotEqual(unsetFailure, zeroFailure);
+        Assert.Equal(0u, PacketSpellFailure.Parser.ParseFrom(zeroFailure.ToByteArray()).CastId);
     }
 
     [Fact]
