@@ -514,7 +514,7 @@ namespace WowPacketParser.Proto {
   /// </summary>
   [global::System.Diagnostics.DebuggerDisplayAttribute("{ToString(),nq}")]
   public sealed class PacketSpellCastFailed : pb::IMessage<PacketSpellCastFailed>
-      , pb::IDeepCloneable<PacketSpellCastFailed>, pb::IBufferMessage
+      , pb::IBufferMessage
   {
     /// <summary>
     /// Shared parser. The factory gives every parse a new instance, so parsed messages never share
@@ -809,7 +809,7 @@ namespace WowPacketParser.Proto {
   /// </summary>
   [global::System.Diagnostics.DebuggerDisplayAttribute("{ToString(),nq}")]
   public sealed class PacketSpellFailure : pb::IMessage<PacketSpellFailure>
-      , pb::IDeepCloneable<PacketSpellFailure>, pb::IBufferMessage
+      , pb::IBufferMessage
   {
     private static readonly pb::MessageParser<PacketSpellFailure> _parser = new pb::MessageParser<PacketSpellFailure>(() => new PacketSpellFailure());
     private pb::UnknownFieldSet _unknownFields;
